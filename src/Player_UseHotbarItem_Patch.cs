@@ -23,8 +23,7 @@ namespace BossDirections.Patches
             Fireplace parentFp = hover.GetComponentInParent<Fireplace>();
             if (fp == null && parentFp == null) return true;
 
-            bool wasOffered = BossDirections.TryOffer(item);
-            if (wasOffered)
+            if (BossDirections.TryOffer(item))
             {
                 // Returning false makes Harmony skip the original UseHotbarItem, so an offered
                 // item is not also used normally.
